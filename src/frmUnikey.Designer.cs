@@ -830,7 +830,7 @@ namespace UNIKEY
             // 
             // helpProvider1
             // 
-            this.helpProvider1.HelpNamespace = "D:\\UniKey 4.0.8 Final\\ukmanual.htm";
+            this.helpProvider1.HelpNamespace = "ukmanual.htm";
             // 
             // frmUnikey
             // 

@@ -261,8 +261,8 @@ namespace UNIKEY
         {
             reset();
             vIQR.Checked = true;
-            // Mirrors the tray choice into the combo box. This takes effect only when the menu
-            // text matches a combo entry exactly.
+            // Mirrors the tray choice into the combo box by the list's item text. Where the menu
+            // caption differs from the list's item, the handler names the item itself.
             cbxKieugo.Text = vIQR.Text;
         }
 
@@ -284,14 +284,14 @@ namespace UNIKEY
         {
             reset();
             mVILayout.Checked = true;
-            cbxKieugo.Text = mVILayout.Text;
+            cbxKieugo.Text = "Microsoft";
         }
 
         private void kiểuTựĐịnhNghĩaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             reset();
             kiểuTĐN.Checked = true;
-            cbxKieugo.Text = kiểuTĐN.Text;
+            cbxKieugo.Text = "Tự định nghĩa";
         }
 
         private void bảngĐiềuKhiểnToolStripMenuItem_Click(object sender, EventArgs e)
@@ -326,8 +326,8 @@ namespace UNIKEY
         {
             reset1();
             vISCII.Checked = true;
-            // Mirrors the menu choice into cbxBangma by its text. The two lists must use identical
-            // captions for the selection to follow.
+            // Mirrors the menu choice into cbxBangma by the list's item text. Where the menu caption
+            // differs from the list's item, the handler names the item itself.
             cbxBangma.Text = vISCII.Text;
         }
 
@@ -412,7 +412,7 @@ namespace UNIKEY
         {
             reset1();
             unicodeTổHợp.Checked = true;
-            cbxBangma.Text = unicodeTổHợp.Text;
+            cbxBangma.Text = "Unicode tổ hợp";
         }
 
         private void vietnamese_Click(object sender, EventArgs e)
@@ -426,7 +426,7 @@ namespace UNIKEY
         {
             reset1();
             UnicodedựngsẵnTSMI.Checked = true;
-            cbxBangma.Text = UnicodedựngsẵnTSMI.Text;
+            cbxBangma.Text = "Unicode";
         }
 
         private void tCVN3_Click(object sender, EventArgs e)
@@ -555,7 +555,8 @@ namespace UNIKEY
         private void btnHuongdan_Click(object sender, EventArgs e)
         {
             // Opens the file named in helpProvider1.HelpNamespace at its table of contents. The
-            // path comes from the designer, not from the program's location.
+            // designer names ukmanual.htm, which the build copies beside the program, and a
+            // relative help path is resolved against the program's folder.
             Help.ShowHelp(this, helpProvider1.HelpNamespace, HelpNavigator.TableOfContents);
         }
 
@@ -576,13 +577,11 @@ namespace UNIKEY
             checkBox9.Checked = true;
         }
         /// <summary>
-        /// Matches the Vietnamese item text only, and only ever enables button1. Nothing here
-        /// disables it again when another method is chosen.
+        /// Enables "..." exactly while the user-defined method "Tự định nghĩa" is selected.
         /// </summary>
         private void cbxKieugo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbxKieugo.Text == "Tự định nghĩa")
-                button1.Enabled = true;
+            button1.Enabled = cbxKieugo.Text == "Tự định nghĩa";
         }
 
         /// <summary>
