@@ -89,6 +89,9 @@ namespace UNIKEY
             this.bảngĐiềuKhiểnTSMI = new System.Windows.Forms.ToolStripMenuItem();
             this.kếtThúcTSMI = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
+            // Mono's NotifyIcon(IContainer) does not add itself to the container, so the icon would
+            // only be finalized after the X connection is gone; Add does nothing where it is already in.
+            this.components.Add(this.notifyIcon1);
             this.gpbTuy_chon_go_tat = new System.Windows.Forms.GroupBox();
             this.btnBang_go_tat = new System.Windows.Forms.Button();
             this.checkBox7 = new System.Windows.Forms.CheckBox();

@@ -91,8 +91,11 @@ namespace UNIKEY.Tests
         [TestCase("kếtThúcTSMI")]
         public void KetThuc_DongChuongTrinh(string nut)
         {
+            bool khayBoDi = false;
+            Ctl<NotifyIcon>(f, "notifyIcon1").Disposed += (s, e) => khayBoDi = true;
             Bam(f, nut);
             Assert.That(f.IsDisposed, Is.True);
+            Assert.That(khayBoDi, Is.True, "the tray icon goes with the form");
         }
 
         /// <summary>
