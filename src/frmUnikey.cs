@@ -465,9 +465,9 @@ namespace UNIKEY
                 lblPhimchuyen.Text = en_g1[3];
                 btnDong.Text = en_g1[4];
                 btnKetthuc.Text = en_g1[5];
-                // Index 6 is the "contract" caption. btnMorong_Click accepts both captions, so
-                // whichever one is shown decides which layout the next click applies.
-                btnMorong.Text = en_g1[6];
+                // The caption is the layout's state (see btnMorong_Click), so the "contract"
+                // caption (index 6) stays only while expanded, and "expand" (index 7) otherwise.
+                btnMorong.Text = btnMorong.Text == tv_g1[6] ? en_g1[6] : en_g1[7];
 
                 gpbTuychon.Text = en_g2[0];
                 checkBox1.Text = en_g2[1];
@@ -514,7 +514,7 @@ namespace UNIKEY
                 lblPhimchuyen.Text = tv_g1[3];
                 btnDong.Text = tv_g1[4];
                 btnKetthuc.Text = tv_g1[5];
-                btnMorong.Text = tv_g1[6];
+                btnMorong.Text = btnMorong.Text == en_g1[6] ? tv_g1[6] : tv_g1[7];
 
                 gpbTuychon.Text = tv_g2[0];
                 checkBox1.Text = tv_g2[1];

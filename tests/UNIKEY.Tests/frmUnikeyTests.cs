@@ -42,7 +42,7 @@ namespace UNIKEY.Tests
             Bam(f, "btnMorong");
             XemMoRong("Mở rộng", false);
             Bam(f, "btnMorong");
-            // The language box is reached only while the window is expanded.
+            // Switching the language keeps the layout the caption shows.
             Ctl<CheckBox>(f, "checkBox10").Checked = false;
             XemMoRong("Contract", true);
             Bam(f, "btnMorong");
