@@ -235,8 +235,8 @@ namespace UNIKEY
 
         private void chuyểnMãNhanhToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Only shows a fixed success message. The returned result is not used.
-            DialogResult dr = MessageBox.Show("Chuyển mã thành công", "Result", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // Only shows a fixed success message.
+            MessageBox.Show("Chuyển mã thành công", "Result", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         }
 
