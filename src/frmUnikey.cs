@@ -588,8 +588,8 @@ namespace UNIKEY
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            frmTudinhnghia ms = new frmTudinhnghia();
-            ms.ShowDialog();
+            frmTudinhnghia tdn = new frmTudinhnghia();
+            tdn.ShowDialog();
         }
     }
 }
